@@ -1,0 +1,20 @@
+using UnityEngine;
+
+public class GamePlayAds : MonoBehaviour {
+
+	// Use this for initialization
+	void Start () {
+ 
+	}
+
+	public	void showinterstial()
+	{
+
+	}
+
+ 
+	// Update is called once per frame
+	void Update () {
+	
+	}
+}
