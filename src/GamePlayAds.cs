@@ -9,7 +9,7 @@ public class GamePlayAds : MonoBehaviour {
 
 	public	void showinterstial()
 	{
-
+		AdMediator.showInterstitial ();
 	}
 
  

@@ -97,6 +97,7 @@ public class MainMenuScript : MonoBehaviour {
 		// Setting this to 1 stops the launch-count prompt for good.
 		PlayerPrefs.SetInt ("AlreadyRated",1);
 		ShowExtra();
+		RateDialog.SetActive (false);
 		Application.OpenURL("https://play.google.com/store/apps/details?id=com.example.skyglider");
 	}
 
